@@ -1,0 +1,82 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Move
+{
+    public class clsMain
+    {
+        public void Main()
+        {
+            INFITF.Application catia = (INFITF.Application)Interaction.GetObject(null, "Catia.Application");
+            ProductStructureTypeLib.Product frommove;
+            ProductStructureTypeLib.Product toMove;
+            clsSelection oSelection = new clsSelection();
+
+            object[] placetomove;
+
+            // A placement is twelve values, which is the size GetComponents fills.
+            placetomove = new object[12];
+
+            oSelection.SelectElement2("Product", "Select moving", false);
+            frommove = (ProductStructureTypeLib.Product)(object)catia.ActiveDocument.Selection.Item(1).Value;
+            // The selection is cleared between picks so that Item(1) on the next pick is the
+            // target rather than the moving component.
+            catia.ActiveDocument.Selection.Clear();
+
+            oSelection.SelectElement2("Product", "Select target", false);
+            toMove = (ProductStructureTypeLib.Product)(object)catia.ActiveDocument.Selection.Item(1).Value;
+            catia.ActiveDocument.Selection.Clear();
+
+            object toMovePosition = NewLateBinding.LateGet(toMove, null, "Position", new object[0], null, null, null);
+            object[] getArgs = new object[] { placetomove };
+            bool[] getCopyBack = new bool[] { true };
+            // GetComponents fills the array passed in, and the late-bound call only writes it back
+            // into getArgs when copy-back is requested; without reading getArgs[0] the placement
+            // would stay the empty 12-slot array.
+            NewLateBinding.LateCall(toMovePosition, null, "GetComponents", getArgs, null, null, getCopyBack, true);
+            if (getCopyBack[0])
+            {
+                placetomove = (object[])Conversions.ChangeType(getArgs[0], typeof(object[]));
+            }
+
+            object frommovePosition = NewLateBinding.LateGet(frommove, null, "Position", new object[0], null, null, null);
+            object[] setArgs = new object[] { placetomove };
+            bool[] setCopyBack = new bool[] { true };
+            // SetComponents gives the moving component the target's placement, so only the moving
+            // component changes.
+            NewLateBinding.LateCall(frommovePosition, null, "SetComponents", setArgs, null, null, setCopyBack, true);
+        }
+    }
+
+    public class clsSelection
+    {
+        public void SelectElement2(string iInputObjectType, string text, bool iSelectedBefore)
+        {
+            INFITF.Application catia = (INFITF.Application)Interaction.GetObject(null, "Catia.Application");
+            object[] filter;
+            filter = new object[1];
+
+            filter[0] = iInputObjectType;
+
+            object test = catia.ActiveDocument.Selection;
+            // The selection is cleared first so that SelectElement2 starts with nothing picked.
+            NewLateBinding.LateCall(test, null, "Clear", new object[0], null, null, null, true);
+
+            object[] selectArgs = new object[] { filter, text, iSelectedBefore };
+            NewLateBinding.LateGet(test, null, "SelectElement2", selectArgs, null, null, new bool[] { true, true, true });
+        }
+    }
+
+    static class Program
+    {
+        /// <summary>
+        /// Automation calls into the running session are made from a single-threaded apartment.
+        /// </summary>
+        [System.STAThread]
+        public static void Main()
+        {
+            clsMain move = new clsMain();
+            move.Main();
+        }
+    }
+}
