@@ -17,13 +17,21 @@ namespace Move
             // A placement is twelve values, which is the size GetComponents fills.
             placetomove = new object[12];
 
-            oSelection.SelectElement2("Product", "Select moving", false);
+            // A pick answers "Normal" only when a product was picked; on any other answer (the user
+            // cancelled it) nothing is selected, so the program stops there.
+            if (oSelection.SelectElement2("Product", "Select moving", false) != "Normal")
+            {
+                return;
+            }
             frommove = (ProductStructureTypeLib.Product)(object)catia.ActiveDocument.Selection.Item(1).Value;
             // The selection is cleared between picks so that Item(1) on the next pick is the
             // target rather than the moving component.
             catia.ActiveDocument.Selection.Clear();
 
-            oSelection.SelectElement2("Product", "Select target", false);
+            if (oSelection.SelectElement2("Product", "Select target", false) != "Normal")
+            {
+                return;
+            }
             toMove = (ProductStructureTypeLib.Product)(object)catia.ActiveDocument.Selection.Item(1).Value;
             catia.ActiveDocument.Selection.Clear();
 
@@ -50,7 +58,7 @@ namespace Move
 
     public class clsSelection
     {
-        public void SelectElement2(string iInputObjectType, string text, bool iSelectedBefore)
+        public string SelectElement2(string iInputObjectType, string text, bool iSelectedBefore)
         {
             INFITF.Application catia = (INFITF.Application)Interaction.GetObject(null, "Catia.Application");
             object[] filter;
@@ -63,7 +71,7 @@ namespace Move
             NewLateBinding.LateCall(test, null, "Clear", new object[0], null, null, null, true);
 
             object[] selectArgs = new object[] { filter, text, iSelectedBefore };
-            NewLateBinding.LateGet(test, null, "SelectElement2", selectArgs, null, null, new bool[] { true, true, true });
+            return Conversions.ToString(NewLateBinding.LateGet(test, null, "SelectElement2", selectArgs, null, null, new bool[] { true, true, true }));
         }
     }
 
