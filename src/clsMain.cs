@@ -8,8 +8,8 @@ namespace Move
         public void Main()
         {
             INFITF.Application catia = (INFITF.Application)Interaction.GetObject(null, "Catia.Application");
-            ProductStructureTypeLib.Product frommove;
-            ProductStructureTypeLib.Product toMove;
+            ProductStructureTypeLib.Product moving;
+            ProductStructureTypeLib.Product target;
             clsSelection oSelection = new clsSelection();
 
             object[] placetomove;
@@ -23,7 +23,7 @@ namespace Move
             {
                 return;
             }
-            frommove = (ProductStructureTypeLib.Product)(object)catia.ActiveDocument.Selection.Item(1).Value;
+            moving = (ProductStructureTypeLib.Product)(object)catia.ActiveDocument.Selection.Item(1).Value;
             // The selection is cleared between picks so that Item(1) on the next pick is the
             // target rather than the moving component.
             catia.ActiveDocument.Selection.Clear();
@@ -32,27 +32,27 @@ namespace Move
             {
                 return;
             }
-            toMove = (ProductStructureTypeLib.Product)(object)catia.ActiveDocument.Selection.Item(1).Value;
+            target = (ProductStructureTypeLib.Product)(object)catia.ActiveDocument.Selection.Item(1).Value;
             catia.ActiveDocument.Selection.Clear();
 
-            object toMovePosition = NewLateBinding.LateGet(toMove, null, "Position", new object[0], null, null, null);
+            object targetPosition = NewLateBinding.LateGet(target, null, "Position", new object[0], null, null, null);
             object[] getArgs = new object[] { placetomove };
             bool[] getCopyBack = new bool[] { true };
             // GetComponents fills the array passed in, and the late-bound call only writes it back
             // into getArgs when copy-back is requested; without reading getArgs[0] the placement
             // would stay the empty 12-slot array.
-            NewLateBinding.LateCall(toMovePosition, null, "GetComponents", getArgs, null, null, getCopyBack, true);
+            NewLateBinding.LateCall(targetPosition, null, "GetComponents", getArgs, null, null, getCopyBack, true);
             if (getCopyBack[0])
             {
                 placetomove = (object[])Conversions.ChangeType(getArgs[0], typeof(object[]));
             }
 
-            object frommovePosition = NewLateBinding.LateGet(frommove, null, "Position", new object[0], null, null, null);
+            object movingPosition = NewLateBinding.LateGet(moving, null, "Position", new object[0], null, null, null);
             object[] setArgs = new object[] { placetomove };
             bool[] setCopyBack = new bool[] { true };
             // SetComponents gives the moving component the target's placement, so only the moving
             // component changes.
-            NewLateBinding.LateCall(frommovePosition, null, "SetComponents", setArgs, null, null, setCopyBack, true);
+            NewLateBinding.LateCall(movingPosition, null, "SetComponents", setArgs, null, null, setCopyBack, true);
         }
     }
 
@@ -66,12 +66,12 @@ namespace Move
 
             filter[0] = iInputObjectType;
 
-            object test = catia.ActiveDocument.Selection;
+            object selection = catia.ActiveDocument.Selection;
             // The selection is cleared first so that SelectElement2 starts with nothing picked.
-            NewLateBinding.LateCall(test, null, "Clear", new object[0], null, null, null, true);
+            NewLateBinding.LateCall(selection, null, "Clear", new object[0], null, null, null, true);
 
             object[] selectArgs = new object[] { filter, text, iSelectedBefore };
-            return Conversions.ToString(NewLateBinding.LateGet(test, null, "SelectElement2", selectArgs, null, null, new bool[] { true, true, true }));
+            return Conversions.ToString(NewLateBinding.LateGet(selection, null, "SelectElement2", selectArgs, null, null, new bool[] { true, true, true }));
         }
     }
 
