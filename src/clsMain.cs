@@ -23,7 +23,7 @@ namespace Move
             {
                 return;
             }
-            moving = (ProductStructureTypeLib.Product)(object)catia.ActiveDocument.Selection.Item(1).Value;
+            moving = (ProductStructureTypeLib.Product)catia.ActiveDocument.Selection.Item(1).Value;
             // The selection is cleared between picks so that Item(1) on the next pick is the
             // target rather than the moving component.
             catia.ActiveDocument.Selection.Clear();
@@ -32,7 +32,7 @@ namespace Move
             {
                 return;
             }
-            target = (ProductStructureTypeLib.Product)(object)catia.ActiveDocument.Selection.Item(1).Value;
+            target = (ProductStructureTypeLib.Product)catia.ActiveDocument.Selection.Item(1).Value;
             catia.ActiveDocument.Selection.Clear();
 
             object targetPosition = NewLateBinding.LateGet(target, null, "Position", new object[0], null, null, null);
