@@ -12,10 +12,8 @@ namespace Move
             ProductStructureTypeLib.Product target;
             clsSelection oSelection = new clsSelection();
 
-            object[] placetomove;
-
             // A placement is twelve values, which is the size GetComponents fills.
-            placetomove = new object[12];
+            object[] placetomove = new object[12];
 
             // A pick answers "Normal" only when a product was picked; on any other answer (the user
             // cancelled it) nothing is selected, so the program stops there.
@@ -61,8 +59,7 @@ namespace Move
         public string SelectElement2(string iInputObjectType, string text, bool iSelectedBefore)
         {
             INFITF.Application catia = (INFITF.Application)Interaction.GetObject(null, "Catia.Application");
-            object[] filter;
-            filter = new object[1];
+            object[] filter = new object[1];
 
             filter[0] = iInputObjectType;
 
